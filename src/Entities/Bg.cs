@@ -7,7 +7,6 @@ using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Splines;
 using FlatRedBall.Graphics.Model;
-using FlatRedBall.Graphics.Text;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Entities;
 using FlatRedBall.Localization;

@@ -1,4 +1,3 @@
-using AADn.DataTypes;
 using FlatRedBall;
 using FlatRedBall.Input;
 using FlatRedBall.Instructions;
@@ -6,12 +5,9 @@ using FlatRedBall.AI.Pathfinding;
 using FlatRedBall.Graphics.Animation;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Graphics;
-using FlatRedBall.Math.Collisions;
 using FlatRedBall.Math.Geometry;
 using FlatRedBall.Math;
-using FlatRedBall.Responses;
 using FlatRedBall.Screens;
-using FlatRedBall.Sounds;
 using FlatRedBall.Utilities;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;

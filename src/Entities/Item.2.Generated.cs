@@ -3,7 +3,6 @@ using FlatRedBall.Input;
 using FlatRedBall.Instructions;
 using FlatRedBall.Entities;
 using FlatRedBall.Graphics.Animation;
-using FlatRedBall.Graphics.Models;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Graphics;
 using FlatRedBall.Math.Geometry;

@@ -1,8 +1,3 @@
-using AADn.Entities.Contracts;
-using AADn.Enums;
-using AADn.GameObjects;
-using AADn.GlobalValues;
-using AADnCommon;
 using FlatRedBall;
 using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Animation;

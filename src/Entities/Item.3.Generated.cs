@@ -14,7 +14,6 @@ using FlatRedBall.Gui;
 using FlatRedBall.TileCollisions;
 using FlatRedBall.TileEntities;
 using FlatRedBall.Graphics;
-using FlatRedBall.States;
 using Color = Microsoft.Xna.Framework.Color;
 using Vector2 = Microsoft.Xna.Framework.Vector2;
 using Vector3 = Microsoft.Xna.Framework.Vector3;

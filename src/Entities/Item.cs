@@ -1,4 +1,3 @@
-using AADn.DataClasses;
 using FlatRedBall;
 using FlatRedBall.Screens;
 using System;
@@ -10,9 +9,6 @@ using FlatRedBall.Graphics;
 using FlatRedBall.Graphics.Animation;
 using AADn.Entities;
 using AADn.Factories;
-using AADn.Gum.DataTypes;
-using AADn.DataTypes.Audio;
-using AADn.DataTypes;
 using FlatRedBall.Gui;
 using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Math.Geometry;

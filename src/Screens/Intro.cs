@@ -66,10 +66,9 @@ namespace AADn.Screens
 
         void checkXML ()
         {
-            // Path.Combine is given one already-concatenated string, so the file name is appended
-            // to the Personal folder path with no separator added.
+            // The save file lies in the Personal (home) folder, where Data_storage reads and writes it.
             string mFileName = "saveData_storage.xml";
-            string mPath = System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal) + mFileName);
+            string mPath = System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal), mFileName);
 
             // Only an absent file is replaced; an existing save keeps its scores and volumes.
             if (!System.IO.File.Exists (mPath))

@@ -1,4 +1,4 @@
-namespace BelroFen.Entities
+namespace AADn.Entities
 {
 	public class Bar : FlatRedBall.PositionedObject, FlatRedBall.Graphics.IDestroyable, FlatRedBall.Entities.IEntity
 	{

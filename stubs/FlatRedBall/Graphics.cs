@@ -1,0 +1,129 @@
+// Stand-in for FlatRedBall's graphics types (not served by any registry): texts, layers and the
+// placeholder assets. Text is kept and updated but not drawn. See shared/stand-ins.md.
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using FlatRedBall.Math.Geometry;
+
+namespace FlatRedBall.Graphics
+{
+    public interface IDestroyable
+    {
+        void Destroy();
+    }
+
+    public enum ColorOperation
+    {
+        Texture,
+        Subtract
+    }
+
+    public enum HorizontalAlignment
+    {
+        Left,
+        Center
+    }
+
+    /// <summary>A placeholder font: the font files are missing.</summary>
+    public class BitmapFont
+    {
+    }
+
+    /// <summary>No layer is ever made here (every object sits on the null layer), so there is nothing to remove.</summary>
+    public class Layer
+    {
+        public void Remove(Sprite spriteToRemove)
+        {
+        }
+
+        public void Remove(Text textToRemove)
+        {
+        }
+
+        public void Remove(AxisAlignedRectangle rectangle)
+        {
+        }
+    }
+
+    public class GraphicsOptions
+    {
+        /// <summary>Sets the back buffer, so the window, to this size.</summary>
+        public void SetResolution(int width, int height)
+        {
+            var graphics = FlatRedBallServices.Graphics;
+            graphics.PreferredBackBufferWidth = width;
+            graphics.PreferredBackBufferHeight = height;
+            graphics.ApplyChanges();
+        }
+    }
+
+    public class Text : PositionedObject
+    {
+        float mAlpha = 1f, mRed = 1f, mGreen = 1f, mBlue = 1f;
+
+        public BitmapFont Font { get; set; }
+        public string DisplayText { get; set; }
+        public HorizontalAlignment HorizontalAlignment { get; set; }
+        public bool IgnoreParentPosition { get; set; }
+        public float Alpha { get => mAlpha; set => mAlpha = Clamp01(value); }
+        public float Red { get => mRed; set => mRed = Clamp01(value); }
+        public float Green { get => mGreen; set => mGreen = Clamp01(value); }
+        public float Blue { get => mBlue; set => mBlue = Clamp01(value); }
+        public float Scale { get; set; } = 1f;
+        public float Spacing { get; set; } = 1f;
+        public float NewLineDistance { get; set; } = 1.4f;
+        public float AlphaRate { get; set; }
+        public float RedRate { get; set; }
+        public float GreenRate { get; set; }
+        public float BlueRate { get; set; }
+        public float ScaleVelocity { get; set; }
+        public float SpacingVelocity { get; set; }
+
+        /// <summary>Text is not drawn here, so its scale has no pixels to match.</summary>
+        public void SetPixelPerfectScale(Layer layer)
+        {
+        }
+
+        internal override void TimedActivity(float seconds)
+        {
+            base.TimedActivity(seconds);
+            Alpha += AlphaRate * seconds;
+            Red += RedRate * seconds;
+            Green += GreenRate * seconds;
+            Blue += BlueRate * seconds;
+            Scale += ScaleVelocity * seconds;
+            Spacing += SpacingVelocity * seconds;
+        }
+    }
+
+    public static class TextManager
+    {
+        public static List<Text> AutomaticallyUpdatedTexts { get; } = new List<Text>();
+
+        public static Text AddToLayer(Text textToAdd, Layer layerToAddTo)
+        {
+            if (!AutomaticallyUpdatedTexts.Contains(textToAdd))
+            {
+                AutomaticallyUpdatedTexts.Add(textToAdd);
+            }
+            return textToAdd;
+        }
+
+        public static void ConvertToManuallyUpdated(Text textToConvert)
+        {
+            AutomaticallyUpdatedTexts.Remove(textToConvert);
+        }
+
+        public static void RemoveTextOneWay(Text textToRemove)
+        {
+            AutomaticallyUpdatedTexts.Remove(textToRemove);
+        }
+    }
+}
+
+namespace FlatRedBall.Graphics.Animation
+{
+    /// <summary>A placeholder: the .achx files are missing, and a sprite animates any chain name as 8 blank frames.</summary>
+    public class AnimationChainList
+    {
+    }
+}
