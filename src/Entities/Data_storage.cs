@@ -30,7 +30,7 @@ namespace AADn.Entities
 	/// </summary>
 	public class Data_storage : PositionedObject
 	{
-		static string mPath = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal), "saveData_storage.xml");
+		static string mPath = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create), "saveData_storage.xml");
 
 		public int HighestScore { get; set; }
 		public int CurrentScore { get; set; }

@@ -66,9 +66,10 @@ namespace AADn.Screens
 
         void checkXML ()
         {
-            // The save file lies in the Personal (home) folder, where Data_storage reads and writes it.
+            // The save file lies in the Personal folder (made when missing), where Data_storage reads
+            // and writes it.
             string mFileName = "saveData_storage.xml";
-            string mPath = System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal), mFileName);
+            string mPath = System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create), mFileName);
 
             // Only an absent file is replaced; an existing save keeps its scores and volumes.
             if (!System.IO.File.Exists (mPath))
