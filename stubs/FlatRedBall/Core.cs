@@ -83,13 +83,10 @@ namespace FlatRedBall
         internal static float Clamp01(float value) => System.Math.Max(0f, System.Math.Min(1f, value));
     }
 
-    public class Sprite : PositionedObject
+    /// <summary>What sprites and texts share: colour and alpha, each kept within 0..1, and their rates of change.</summary>
+    public class ColoredObject : PositionedObject
     {
-        /// <summary>A placeholder chain: 8 blank frames of 0.1 s that loop.</summary>
-        const int FrameCount = 8;
-        const float FrameSeconds = 0.1f;
-        float mAlpha = 1f, mRed, mGreen, mBlue, mWidth, mHeight, mChainTime;
-        string mCurrentChainName;
+        float mAlpha = 1f, mRed, mGreen, mBlue;
 
         public float Alpha { get => mAlpha; set => mAlpha = Clamp01(value); }
         public float Red { get => mRed; set => mRed = Clamp01(value); }
@@ -99,6 +96,25 @@ namespace FlatRedBall
         public float RedRate { get; set; }
         public float GreenRate { get; set; }
         public float BlueRate { get; set; }
+
+        internal override void TimedActivity(float seconds)
+        {
+            base.TimedActivity(seconds);
+            Alpha += AlphaRate * seconds;
+            Red += RedRate * seconds;
+            Green += GreenRate * seconds;
+            Blue += BlueRate * seconds;
+        }
+    }
+
+    public class Sprite : ColoredObject
+    {
+        /// <summary>A placeholder chain: 8 blank frames of 0.1 s that loop.</summary>
+        const int FrameCount = 8;
+        const float FrameSeconds = 0.1f;
+        float mWidth, mHeight, mChainTime;
+        string mCurrentChainName;
+
         public float TextureScale { get; set; }
         /// <summary>With a TextureScale the size comes from the art, here a 64-unit placeholder square.</summary>
         public float Width { get => TextureScale > 0 ? 64f * TextureScale : mWidth; set => mWidth = value; }
@@ -125,10 +141,6 @@ namespace FlatRedBall
         internal override void TimedActivity(float seconds)
         {
             base.TimedActivity(seconds);
-            Alpha += AlphaRate * seconds;
-            Red += RedRate * seconds;
-            Green += GreenRate * seconds;
-            Blue += BlueRate * seconds;
             if (AnimationChains != null && mCurrentChainName != null)
             {
                 mChainTime += seconds;

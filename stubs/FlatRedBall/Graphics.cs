@@ -56,25 +56,15 @@ namespace FlatRedBall.Graphics
         }
     }
 
-    public class Text : PositionedObject
+    public class Text : ColoredObject
     {
-        float mAlpha = 1f, mRed = 1f, mGreen = 1f, mBlue = 1f;
-
         public BitmapFont Font { get; set; }
         public string DisplayText { get; set; }
         public HorizontalAlignment HorizontalAlignment { get; set; }
         public bool IgnoreParentPosition { get; set; }
-        public float Alpha { get => mAlpha; set => mAlpha = Clamp01(value); }
-        public float Red { get => mRed; set => mRed = Clamp01(value); }
-        public float Green { get => mGreen; set => mGreen = Clamp01(value); }
-        public float Blue { get => mBlue; set => mBlue = Clamp01(value); }
-        public float Scale { get; set; } = 1f;
-        public float Spacing { get; set; } = 1f;
-        public float NewLineDistance { get; set; } = 1.4f;
-        public float AlphaRate { get; set; }
-        public float RedRate { get; set; }
-        public float GreenRate { get; set; }
-        public float BlueRate { get; set; }
+        public float Scale { get; set; }
+        public float Spacing { get; set; }
+        public float NewLineDistance { get; set; }
         public float ScaleVelocity { get; set; }
         public float SpacingVelocity { get; set; }
 
@@ -86,10 +76,6 @@ namespace FlatRedBall.Graphics
         internal override void TimedActivity(float seconds)
         {
             base.TimedActivity(seconds);
-            Alpha += AlphaRate * seconds;
-            Red += RedRate * seconds;
-            Green += GreenRate * seconds;
-            Blue += BlueRate * seconds;
             Scale += ScaleVelocity * seconds;
             Spacing += SpacingVelocity * seconds;
         }
