@@ -17,6 +17,19 @@ using GuiManager = FlatRedBall.Gui.GuiManager;
 
 namespace AADn.Screens
 {
+    /// <summary>
+    /// The storage Menu and Play share; each screen makes it anew when it starts.
+    /// </summary>
+    public static class GlobalData
+    {
+        public static Entities.Data_storage Data_storage { get; private set; }
+
+        public static void Initialize()
+        {
+            Data_storage = new Entities.Data_storage();
+        }
+    }
+
 	public class Menu : Screen
 	{
         bool disableButton;
@@ -30,15 +43,6 @@ namespace AADn.Screens
         bool popupExit;
         bool popupAbout;
         bool logoRotate;
-        public static class GlobalData
-        {
-            public static Entities.Data_storage Data_storage { get; private set; }
-
-            public static void Initialize()
-            {
-                Data_storage = new Entities.Data_storage();
-            }
-        }
 
         /// <summary>
         /// The player is created in a field initializer, so it exists as soon as the screen object

@@ -9,7 +9,6 @@ using FlatRedBall.Graphics.Particle;
 using FlatRedBall.Math;
 using AADn.Entities;
 using AADn.Factories;
-using AADn.Graphical;
 
 using Android.OS;
 using Android.Media;
@@ -72,8 +71,8 @@ namespace AADn.Screens
 		    duck_example.Duck_sprite.Alpha = 0f;
 		    duck_example.Name = "duck_example";
 	
-		    Effect select_example = EffectFactory.CreateNew();
-		    select_example.CurrentState = Effect.VariableState.select;
+		    Entities.Effect select_example = EffectFactory.CreateNew();
+		    select_example.CurrentState = Entities.Effect.VariableState.select;
 		    select_example.X = duck_example.X;
 		    select_example.Y = duck_example.Y;
 		    select_example.Z = duck_example.Z - 0.01f;
@@ -104,16 +103,16 @@ namespace AADn.Screens
 		    item_example_R.Item_sprite.Alpha = 0f;
 		    item_example_R.Name = "item_example_R";
 	
-		    Effect mark_example = EffectFactory.CreateNew();
-		    mark_example.CurrentState = Effect.VariableState.mark;
+		    Entities.Effect mark_example = EffectFactory.CreateNew();
+		    mark_example.CurrentState = Entities.Effect.VariableState.mark;
 		    mark_example.X = item_example_C.X - 20f;
 		    mark_example.Y = item_example_C.Y - 50f;
 		    mark_example.Z = duck_example.Z - 0.01f;
 		    mark_example.Effect_spriteAlpha = 0f;
 		    mark_example.Name = "mark_example";
 		
-		    Effect light_example = EffectFactory.CreateNew();
-		    light_example.CurrentState = Effect.VariableState.light;
+		    Entities.Effect light_example = EffectFactory.CreateNew();
+		    light_example.CurrentState = Entities.Effect.VariableState.light;
 		    light_example.X = item_example_C.X;
 		    light_example.Y = item_example_C.Y;
 		    light_example.Z = item_example_C.Z - 0.01f;

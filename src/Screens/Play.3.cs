@@ -18,6 +18,15 @@ namespace AADn.Screens
 {
 	public partial class Play : Screen
 	{
+        Cursor cursor { get { return GuiManager.Cursor; } }
+
+        // The box a duck's target is clamped to: the ducks' side starts (X -208 to 208), and from
+        // their row at -260 up to below the score bar.
+        float limitLeft = -208;
+        float limitRight = 208;
+        float limitTop = 230;
+        float limitLow = -260;
+
         void duckMove()
         {
             for (int i = 0; i < ButtonList.Count; i++) {
@@ -25,7 +34,7 @@ namespace AADn.Screens
                 // also drop a marker, change the selection or send a duck.
                 if(GuiManager.Cursor.IsOn3D(ButtonList[i].Button_collision) && GuiManager.Cursor.PrimaryClick && ButtonList[i].Name == "bt_giveup")
                 {
-                    Play.GlobalData.Data_storage.clickButtonSd();
+                    GlobalData.Data_storage.clickButtonSd();
                     popupGiveUp = true;
                     disableButton = true;
                     createPopupGiveUp();
@@ -41,8 +50,8 @@ namespace AADn.Screens
             // A marker is dropped on every tap that is not over a GUI window, including taps on a
             // duck's tab.
             if (cursor.PrimaryClick && cursor.WindowOver == null) {               
-                Effect effect = EffectFactory.CreateNew();
-                effect.CurrentState = Effect.VariableState.mark;
+                Entities.Effect effect = EffectFactory.CreateNew();
+                effect.CurrentState = Entities.Effect.VariableState.mark;
                 effect.X = cursor.WorldXAt(0);
                 effect.Y = cursor.WorldYAt(0);
                 effect.Name = "mark";

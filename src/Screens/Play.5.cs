@@ -11,11 +11,9 @@ using System.Linq;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
-using InputDevices = FlatRedBall.Input.InputDevices;
 using Keys = Microsoft.Xna.Framework.Input.Keys;
 
 namespace AADn.Screens

@@ -21,17 +21,15 @@ using Android.Gms.Ads;
 using FlatRedBall.Content.Polygon;
 using Android.Media;
 using D = Android.Media.MediaPlayer;
-using AADnLib.Content.Battle;
 using Color = Microsoft.Xna.Framework.Color;
-using AADnLib.Game;
 
 namespace AADn.Screens
 {
     public partial class Play : FlatRedBall.Screens.Screen
     {
         #region 미디어 관련
-        MediaPlayer play_song1;
-        MediaPlayer play_song2;
+        MediaPlayer play_song1 = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.play_song1);
+        MediaPlayer play_song2 = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.play_song2);
 
 
 

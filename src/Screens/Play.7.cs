@@ -8,8 +8,6 @@ using AADn.Entities;
 using FlatRedBall.Gui;
 using FlatRedBall.IO;
 using AADn.Factories;
-using AADn.Actions;
-using AADn.Content.Soundeffects;
 using Microsoft.Xna.Framework;
 
 namespace AADn.Screens
@@ -246,6 +244,31 @@ namespace AADn.Screens
                         }
                     }                    
                 }
+            }
+        }
+
+        /// <summary>
+        /// Makes one row of three items at X -135, 0 and 135 on the spawn line, falling at
+        /// itemSpeed. The row shares one kind of item; the odd one, in the slot itemPosition_2
+        /// chosen at random, is another variant of that kind and is named "item_bad", the one to
+        /// catch. Kind 273 is the coins' look, so rows leave it out.
+        /// </summary>
+        private void createObjects()
+        {
+            int kind = FlatRedBallServices.Random.Next(1, 300);
+            if (kind >= 273) kind++;
+            int variant = FlatRedBallServices.Random.Next(11, 15);
+            int oddVariant = (variant - 11 + FlatRedBallServices.Random.Next(1, 4)) % 4 + 11;
+            itemPosition_2 = FlatRedBallServices.Random.Next(0, 3);
+
+            for (int slot = 0; slot < 3; slot++)
+            {
+                Item item = ItemFactory.CreateNew();
+                item.CurrentState = Item.VariableState.AllStates["item" + kind + (slot == itemPosition_2 ? oddVariant : variant)];
+                item.X = -135 + 135 * slot;
+                item.Y = itemSpawnPosition;
+                item.YVelocity = itemSpeed;
+                item.Name = slot == itemPosition_2 ? "item_bad" : "item_good";
             }
         }
     }

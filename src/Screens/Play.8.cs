@@ -20,7 +20,7 @@ namespace AADn.Screens
                 // other drop below the line ends the round.
                 if (ItemList[i].Name != "coin" &&  ItemList[i].Name != "coin_big")
                 {
-                    Play.explodeSd();
+                    explodeSd();
                     var instance = Factories.EffectFactory.CreateNew();
                     instance.CurrentState =  Entities.Effect.VariableState.explode;
                     instance.X = 0;
@@ -199,11 +199,11 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "afro" && ItemList[j].Name == "item_good")
                         {
-                            Play.get_item_wrongSd();
+                            get_item_wrongSd();
                             // The upper bound of Next is exclusive, so this gives 1 to 5. Each
                             // value plays exactly one of the five sounds.
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {Play.ahhSd();} else if(rand10 == 2){Play.ahh2Sd();} else if(rand10 == 3){Play.nuuSd();} else if(rand10 == 4){Play.wahhSd();} else if(rand10 == 5){Play.whineSd();}
+                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
                             // The smoke appears halfway between the duck and the drop. For
@@ -274,9 +274,9 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bucket" && ItemList[j].Name == "item_good")
                         {
-                            Play.get_item_wrongSd();
+                            get_item_wrongSd();
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {Play.ahhSd();} else if(rand10 == 2){Play.ahh2Sd();} else if(rand10 == 3){Play.nuuSd();} else if(rand10 == 4){Play.wahhSd();} else if(rand10 == 5){Play.whineSd();}
+                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -335,9 +335,9 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bowl" && ItemList[j].Name == "item_good")
                         {
-                            Play.get_item_wrongSd();
+                            get_item_wrongSd();
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {Play.ahhSd();} else if(rand10 == 2){Play.ahh2Sd();} else if(rand10 == 3){Play.nuuSd();} else if(rand10 == 4){Play.wahhSd();} else if(rand10 == 5){Play.whineSd();}
+                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -401,9 +401,9 @@ namespace AADn.Screens
                             // drop brings it to 0 or below: the box is removed, HP is reset to 2
                             // and 5 points are taken off.
                             doxatooHP = doxatooHP - 1;
-                            Play.get_item_wrongSd();
+                            get_item_wrongSd();
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {Play.ahhSd();} else if(rand10 == 2){Play.ahh2Sd();} else if(rand10 == 3){Play.nuuSd();} else if(rand10 == 4){Play.wahhSd();} else if(rand10 == 5){Play.whineSd();}
+                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -525,10 +525,10 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "afro" && ItemList[j].Name == "item_bad")
                         {
-                            Play.get_item_correctSd();
+                            get_item_correctSd();
                             // This gives 1 or 2, so only two cheers are possible.
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {Play.ayeayeSd();} else if(rand10 == 2){Play.yeahSd();}
+                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.star;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -616,9 +616,9 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bucket" && ItemList[j].Name == "item_bad")
                         {
-                            Play.get_item_correctSd();
+                            get_item_correctSd();
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {Play.ayeayeSd();} else if(rand10 == 2){Play.yeahSd();}
+                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.star;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -700,9 +700,9 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bowl" && ItemList[j].Name == "item_bad")
                         {
-                            Play.get_item_correctSd();
+                            get_item_correctSd();
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {Play.ayeayeSd();} else if(rand10 == 2){Play.yeahSd();}
+                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.star;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -783,9 +783,9 @@ namespace AADn.Screens
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "box" && ItemList[j].Name == "item_bad")
                         {
-                            Play.get_item_correctSd();
+                            get_item_correctSd();
                             int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {Play.ayeayeSd();} else if(rand10 == 2){Play.yeahSd();}
+                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
                             var instanceWord = Factories.EffectFactory.CreateNew();
                             instanceWord.CurrentState = Entities.Effect.VariableState.star;
                             instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
@@ -871,7 +871,7 @@ namespace AADn.Screens
                 // plays the coin sound and is removed without changing the score.
                 if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision))
                 {
-                    Play.get_coinSd();
+                    get_coinSd();
                     if (ItemList[j].Name == "coin_big")
                     {
                         currentScore = currentScore + 3;
@@ -909,7 +909,7 @@ namespace AADn.Screens
             {
                 if (ItemList[j].Y < -305)
                 {
-                    Play.get_coinSd();
+                    get_coinSd();
                     if (ItemList[j].Name == "coin_big")
                     {
                         currentScore = currentScore + 2;

@@ -78,6 +78,8 @@ namespace AADn.Screens
         bool arsenalUpDownEffect = true;
 
         float itemSpeed = -20;
+        // Where each row appears: the spawn line's first Y, to which its cycle brings it back.
+        float itemSpawnPosition = 700;
         int itemPosition_2;
         bool allowSpawn = true;
 

@@ -327,10 +327,7 @@ namespace FlatRedBall
             TimeManager.CurrentTime += seconds;
             Gui.GuiManager.Cursor.Update();
 
-            var updated = new List<PositionedObject>(SpriteManager.ManagedPositionedObjects);
-            updated.AddRange(SpriteManager.AutomaticallyUpdatedSprites);
-            updated.AddRange(TextManager.AutomaticallyUpdatedTexts);
-            updated.AddRange(Math.Geometry.ShapeManager.AutomaticallyUpdatedShapes);
+            var updated = UpdatedObjects();
             foreach (var positionedObject in updated.Where(o => !InstructionManager.IsHeld(o)))
             {
                 positionedObject.TimedActivity(seconds);
@@ -347,6 +344,16 @@ namespace FlatRedBall
             {
                 manager.Update();
             }
+        }
+
+        /// <summary>Every object the engine moves each frame: managed objects, then sprites, texts and shapes.</summary>
+        internal static List<PositionedObject> UpdatedObjects()
+        {
+            var updated = new List<PositionedObject>(SpriteManager.ManagedPositionedObjects);
+            updated.AddRange(SpriteManager.AutomaticallyUpdatedSprites);
+            updated.AddRange(TextManager.AutomaticallyUpdatedTexts);
+            updated.AddRange(Math.Geometry.ShapeManager.AutomaticallyUpdatedShapes);
+            return updated;
         }
 
         /// <summary>Not a renderer: each drawn sprite is a flat rectangle in its colour and alpha, in Z order.</summary>

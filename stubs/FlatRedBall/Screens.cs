@@ -114,24 +114,24 @@ namespace FlatRedBall.Instructions
 
     public static class InstructionManager
     {
-        static bool mIsEnginePaused;
         static readonly HashSet<PositionedObject> mIgnoredForPausing = new HashSet<PositionedObject>();
+        static readonly HashSet<PositionedObject> mPaused = new HashSet<PositionedObject>();
 
-        /// <summary>While the engine is paused, an object not set to ignore pausing is not updated.</summary>
-        internal static bool IsHeld(PositionedObject positionedObject) =>
-            mIsEnginePaused && !mIgnoredForPausing.Contains(positionedObject);
+        /// <summary>An object paused with the engine is not moved, faded, animated or instructed.</summary>
+        internal static bool IsHeld(PositionedObject positionedObject) => mPaused.Contains(positionedObject);
 
         public static void IgnorePausingFor(PositionedObject positionedObject)
         {
             mIgnoredForPausing.Add(positionedObject);
+            mPaused.Remove(positionedObject);
         }
 
+        /// <summary>Pauses every object the engine updates now, but those set to ignore pausing.</summary>
         public static void PauseEngine()
         {
-            mIsEnginePaused = true;
-            foreach (var positionedObject in SpriteManager.ManagedPositionedObjects.ToArray())
+            foreach (var positionedObject in FlatRedBallServices.UpdatedObjects())
             {
-                if (IsHeld(positionedObject))
+                if (!mIgnoredForPausing.Contains(positionedObject) && mPaused.Add(positionedObject))
                 {
                     positionedObject.Pause(new InstructionList());
                 }
@@ -140,7 +140,7 @@ namespace FlatRedBall.Instructions
 
         public static void UnpauseEngine()
         {
-            mIsEnginePaused = false;
+            mPaused.Clear();
             mIgnoredForPausing.Clear();
         }
     }
