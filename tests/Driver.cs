@@ -109,9 +109,16 @@ namespace AADn.Tests
 
         public static T Field<T>(string name) => Field<T>(Screen, name);
 
+        public static void SetField(string name, object value) =>
+            Screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Screen, value);
+
         public static PositionedObjectList<T> List<T>(string name) where T : PositionedObject => Field<PositionedObjectList<T>>(name);
 
         public static bool Has<T>(string list, string name) where T : PositionedObject => List<T>(list).Any(o => o.Name == name);
+
+        public static T Named<T>(string list, string name) where T : PositionedObject => List<T>(list).Find(o => o.Name == name);
+
+        public static string Text(string name) => List<Word>("WordList").Last(w => w.Name == name).TextInstanceDisplayText;
 
         /// <summary>
         /// For jobs that end the process: `dotnet AADn.Tests.dll menu-exit HOME` opens the Menu with

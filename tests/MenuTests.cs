@@ -12,8 +12,6 @@ namespace AADn.Tests
     {
         static MediaPlayer MenuSong => Field<MediaPlayer>("menu_song");
 
-        static string Number(string name) => List<Word>("WordList").Last(w => w.Name == name).TextInstanceDisplayText;
-
         [Fact]
         public void OpensBehindAFadingCoverWithTheSavedMusicAndScores()
         {
@@ -22,8 +20,8 @@ namespace AADn.Tests
             Assert.True(Has<Icon>("IconList", "fadeDarkScreenStart"));
             Assert.True(MenuSong.IsPlaying);
             Assert.Equal(0.6f, MenuSong.LeftVolume, 3);
-            Assert.Equal("12", Number("Hscore"));
-            Assert.Equal("7", Number("Cscore"));
+            Assert.Equal("12", Text("Hscore"));
+            Assert.Equal("7", Text("Cscore"));
 
             // The buttons wait for the cover.
             TapButton("bt_option");
@@ -49,20 +47,20 @@ namespace AADn.Tests
             Start<Menu>();
             Run(1.5f);
             TapButton("bt_option");
-            Assert.Equal("9", Number("popup_music_num"));
+            Assert.Equal("9", Text("popup_music_num"));
 
             TapButton("popup_bt_plus_music");
             TapButton("popup_bt_plus_music");
-            Assert.Equal("10", Number("popup_music_num"));
+            Assert.Equal("10", Text("popup_music_num"));
             Assert.Equal(1f, MenuSong.LeftVolume, 3);
             TapButton("popup_bt_minus_music");
             Assert.Equal(0.9f, MenuSong.LeftVolume, 3);
 
             TapButton("popup_bt_minus_effect");
             TapButton("popup_bt_minus_effect");
-            Assert.Equal("0", Number("popup_effect_num"));
+            Assert.Equal("0", Text("popup_effect_num"));
             TapButton("popup_bt_plus_effect");
-            Assert.Equal("1", Number("popup_effect_num"));
+            Assert.Equal("1", Text("popup_effect_num"));
 
             TapButton("popup_bt_ok");
             Assert.False(Has<Bar>("BarList", "popup_bg"));
