@@ -22,17 +22,16 @@ namespace Android.Media
 {
     public class MediaPlayer
     {
-        public int ResourceId { get; private set; }
         public float LeftVolume { get; private set; } = 1f;
         public float RightVolume { get; private set; } = 1f;
         public bool Looping { get; set; }
         public bool IsPlaying { get; private set; }
-        public bool IsReleased { get; private set; }
 
         /// <summary>Raised when a sound ends; each sound is silent and of no length.</summary>
         public event EventHandler Completion;
 
-        public static MediaPlayer Create(Android.Content.Context context, int resid) => new MediaPlayer { ResourceId = resid };
+        /// <summary>A player for the raw sound resource; the sound itself is a silent placeholder.</summary>
+        public static MediaPlayer Create(Android.Content.Context context, int resid) => new MediaPlayer();
 
         public void SetVolume(float leftVolume, float rightVolume)
         {
@@ -56,11 +55,7 @@ namespace Android.Media
         {
         }
 
-        public void Release()
-        {
-            IsPlaying = false;
-            IsReleased = true;
-        }
+        public void Release() => IsPlaying = false;
 
         public void Dispose() => Release();
     }

@@ -228,15 +228,18 @@ namespace FlatRedBall.Entities
 
 namespace StateInterpolationPlugin
 {
-    /// <summary>Runs the engine's tweens; the game starts none, so pausing only marks it paused.</summary>
+    /// <summary>Runs the engine's tweens; the game starts none, so there is nothing to pause.</summary>
     public class TweenerManager
     {
         public static TweenerManager Self { get; } = new TweenerManager();
-        public bool IsPaused { get; private set; }
 
-        public void Pause() => IsPaused = true;
+        public void Pause()
+        {
+        }
 
-        public void Unpause() => IsPaused = false;
+        public void Unpause()
+        {
+        }
     }
 }
 
