@@ -1,6 +1,6 @@
 // Stand-in for Android (a device, not rebuilt): the activity that hosts the game and a MediaPlayer
 // that keeps its state but plays nothing, since the sound files are missing art; and MonoGame's
-// Android-only static Game.Activity, added over the real MonoGame Game. See shared/stand-ins.md.
+// Android-only static Game.Activity, added over the real MonoGame Game.
 extern alias MonoGame;
 using System;
 

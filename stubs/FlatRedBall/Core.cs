@@ -1,6 +1,6 @@
 // Stand-in for the FlatRedBall engine (not served by any registry): positioned objects, sprites, the
 // camera, time, the managers and a plain renderer, with only the members the game calls.
-// See shared/stand-ins.md. Art is missing: a sprite with placeholder art is drawn as a grey square.
+// Art is missing: a sprite with placeholder art is drawn as a grey square.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Stand-in for FlatRedBall's graphics types (not served by any registry): texts, layers and the
-// placeholder assets. Text is kept and updated but not drawn. See shared/stand-ins.md.
+// placeholder assets. Text is kept and updated but not drawn.
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using FlatRedBall.Math.Geometry;

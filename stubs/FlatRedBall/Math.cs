@@ -1,5 +1,5 @@
 // Stand-in for FlatRedBall's math types (not served by any registry): two-way entity lists,
-// rectangles and their collision. See shared/stand-ins.md.
+// rectangles and their collision.
 using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;

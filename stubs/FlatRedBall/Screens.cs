@@ -1,5 +1,5 @@
 // Stand-in for FlatRedBall's screens, instructions, cursor and entity interface, and for the
-// StateInterpolationPlugin (none served by any registry). See shared/stand-ins.md.
+// StateInterpolationPlugin (none served by any registry).
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework.Input;
