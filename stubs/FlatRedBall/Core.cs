@@ -327,12 +327,12 @@ namespace FlatRedBall
             TimeManager.CurrentTime += seconds;
             Gui.GuiManager.Cursor.Update();
 
-            var updated = UpdatedObjects();
-            foreach (var positionedObject in updated.Where(o => !InstructionManager.IsHeld(o)))
+            var updated = UpdatedObjects().Where(o => !InstructionManager.IsHeld(o)).ToList();
+            foreach (var positionedObject in updated)
             {
                 positionedObject.TimedActivity(seconds);
             }
-            foreach (var positionedObject in updated.Where(o => !InstructionManager.IsHeld(o)))
+            foreach (var positionedObject in updated)
             {
                 foreach (var instruction in positionedObject.Instructions.Where(i => i.TimeToExecute <= TimeManager.CurrentTime).ToList())
                 {
