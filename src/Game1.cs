@@ -132,7 +132,7 @@ namespace AADn
 			else if (graphics.GraphicsDevice.DisplayMode.Height == 1700)
 				graphics.PreferredBackBufferHeight = 755;
 			else if (graphics.GraphicsDevice.DisplayMode.Height == 720)
-				graphics.PreferredBackBufferHeight = 980;
+				graphics.PreferredBackBufferHeight = 320;
 			FlatRedBallServices.GraphicsOptions.SetResolution(graphics.GraphicsDevice.DisplayMode.Width, graphics.GraphicsDevice.DisplayMode.Height);
 			SpriteManager.Camera.DestinationRectangle = new Microsoft.Xna.Framework.Rectangle(0, 0, graphics.GraphicsDevice.DisplayMode.Width, graphics.GraphicsDevice.DisplayMode.Height);
 			// The camera is 480 units wide with the same heights as above, so the game world keeps
@@ -163,8 +163,8 @@ namespace AADn
 				SpriteManager.Camera.UsePixelCoordinates(false, 480, 910);
 			else if (graphics.GraphicsDevice.DisplayMode.Height == 1700)
 				SpriteManager.Camera.UsePixelCoordinates(false, 480, 755);
-			else if (graphics.GraphicsDevice.DisplayMode.Width == 720)
-				SpriteManager.Camera.UsePixelCoordinates(false, 480, 980);
+			else if (graphics.GraphicsDevice.DisplayMode.Height == 720)
+				SpriteManager.Camera.UsePixelCoordinates(false, 480, 320);
 			base.Initialize();
 		}
 

@@ -61,11 +61,10 @@ namespace AADn.Screens
                     // downward. With a score of 1500 this gives (15 + 20) * -1 = -35. The cap of
                     // -100 is reached at 8000 points.
                     itemSpeed = (currentScore / 100 + 20) * -1;
-                    ItemList[i].YVelocity = itemSpeed;
-
-                    // The clamp runs after the velocity has been assigned to the current item. The
-                    // clamped value then holds for later items and later calls.
+                    // The clamp runs before the velocity is assigned, so no item falls faster
+                    // than the cap.
                     if (itemSpeed < -100) itemSpeed = -100;
+                    ItemList[i].YVelocity = itemSpeed;
 
                     // Duck speed follows fall speed in a straight line. At -35 it is 35 * 1.875 +
                     // 62.5 = 128.125, and at the -100 cap it is 250. These values are only
@@ -255,7 +254,7 @@ namespace AADn.Screens
         /// </summary>
         void destroyJunk()
         {
-            for (int i = 0; i < ItemList.Count; i++)
+            for (int i = ItemList.Count - 1; i >= 0; i--)
             {
                 if (ItemList[i].Name == "junk")
                 {

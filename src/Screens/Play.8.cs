@@ -878,7 +878,7 @@ namespace AADn.Screens
 
                             
                         var instanceWordPoint = Factories.WordFactory.CreateNew();
-                        instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_2;
+                        instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_3;
                         instanceWordPoint.X = ItemList[j].X;
                         instanceWordPoint.Y = ItemList[j].Y;
                         instanceWordPoint.TextInstanceDisplayText = "3";
