@@ -21,7 +21,7 @@ namespace AADn.Screens
 
         public Play(string contentManagerName) : base(contentManagerName)
         {
-            // BarList, ButtonList and IconList are declared in Play.6.cs.
+            // BarList, ButtonList and IconList are declared in Play.MediaAndGiveUp.cs.
             BarList = new PositionedObjectList<Bar>();
             ButtonList = new PositionedObjectList<Button>();
             IconList = new PositionedObjectList<Icon>();
