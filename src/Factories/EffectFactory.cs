@@ -33,17 +33,17 @@ namespace AADn.Factories
 
         public static Effect CreateNew(float x = 0, float y = 0, float z = 0)
 		{
-            return CreateNew((Layer)null, x, y, z);
+            return CreateNew(null, x, y, z);
 		}
 
         public static Effect CreateNew(Vector3 position)
         {
-            return CreateNew((Layer)null, position.X, position.Y, position.Z);
+            return CreateNew(null, position.X, position.Y, position.Z);
         }
 
         public static Effect CreateNew(Vector2 position)
         {
-            return CreateNew((Layer)null, position.X, position.Y, 0);
+            return CreateNew(null, position.X, position.Y, 0);
         }
 
         public static Effect CreateNew(FlatRedBall.Graphics.Layer layer, Vector3 position)

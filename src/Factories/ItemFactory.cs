@@ -9,25 +9,25 @@ namespace AADn.Factories
         static string mContentManagerName;
         public static int NewInstancesCreatedThisScreen;
         public static FlatRedBall.Math.Axis? SortAxis {get; set;}
-        public static AADn.Entities.Item CreateNew(float x = (float)(0), float y = (float)(0), float z = (float)(0))
+        public static AADn.Entities.Item CreateNew(float x = 0, float y = 0, float z = 0)
         {
             return CreateNew(null, x, y, z);
         }
         
         public static AADn.Entities.Item CreateNew(Microsoft.Xna.Framework.Vector3 position)
         {
-            return CreateNew((FlatRedBall.Graphics.Layer)null, position.X, position.Y, position.Z);
+            return CreateNew(null, position.X, position.Y, position.Z);
         }
         public static AADn.Entities.Item CreateNew(Microsoft.Xna.Framework.Vector2 position)
         {
-            return CreateNew((FlatRedBall.Graphics.Layer)null, position.X, position.Y, (float)0);
+            return CreateNew(null, position.X, position.Y, 0);
         }
         
         public static AADn.Entities.Item CreateNew(FlatRedBall.Graphics.Layer layer, Microsoft.Xna.Framework.Vector3 position)
         {
             return CreateNew(layer, position.X, position.Y, position.Z);
         }
-        public static AADn.Entities.Item CreateNew(FlatRedBall.Graphics.Layer layer, float x = (float)(0), float y = (float)(0), float z = (float)(0))
+        public static AADn.Entities.Item CreateNew(FlatRedBall.Graphics.Layer layer, float x = 0, float y = 0, float z = 0)
         {
             AADn.Entities.Item instance = null;
                         
@@ -168,9 +168,9 @@ namespace AADn.Factories
         /// <summary>
         /// The two-coordinate interface form always creates at Z of 0.
         /// </summary>
-        object AADn.Performance.IEntityFactory.CreateNew(float x = (float)(0), float y = (float)(0)) => CreateNew(x, y, (float)(0));
+        object AADn.Performance.IEntityFactory.CreateNew(float x, float y) => CreateNew(x, y, 0);
         object AADn.Performance.IEntityFactory.CreateNew(Microsoft.Xna.Framework.Vector3 position) => CreateNew(position);
-        object AADn.Performance.IEntityFactory.CreateNew(FlatRedBall.Graphics.Layer layer) => CreateNew(layer, (float)(0), (float)(0), (float)(0));
+        object AADn.Performance.IEntityFactory.CreateNew(FlatRedBall.Graphics.Layer layer) => CreateNew(layer, 0, 0, 0);
         void AADn.Performance.IEntityFactory.Initialize(string contentManagerName) => Initialize(contentManagerName);
         void AADn.Performance.IEntityFactory.ClearListsToAddTo() => ClearListsToAddTo();
 

@@ -9,25 +9,25 @@ namespace AADn.Factories
         static string mContentManagerName;
         public static int NewInstancesCreatedThisScreen;
         public static FlatRedBall.Math.Axis? SortAxis {get; set;}
-        public static AADn.Entities.Word CreateNew(float x = (float)(0), float y = (float)(0), float z = (float)(0))
+        public static AADn.Entities.Word CreateNew(float x = 0, float y = 0, float z = 0)
         {
             return CreateNew(null, x, y, z);
         }
         
         public static AADn.Entities.Word CreateNew(Microsoft.Xna.Framework.Vector3 position)
         {
-            return CreateNew((FlatRedBall.Graphics.Layer)null, position.X, position.Y, position.Z);
+            return CreateNew(null, position.X, position.Y, position.Z);
         }
         public static AADn.Entities.Word CreateNew(Microsoft.Xna.Framework.Vector2 position)
         {
-            return CreateNew((FlatRedBall.Graphics.Layer)null, position.X, position.Y, (float)0);
+            return CreateNew(null, position.X, position.Y, 0);
         }
         
         public static AADn.Entities.Word CreateNew(FlatRedBall.Graphics.Layer layer, Microsoft.Xna.Framework.Vector3 position)
         {
             return CreateNew(layer, position.X, position.Y, position.Z);
         }
-        public static AADn.Entities.Word CreateNew(FlatRedBall.Graphics.Layer layer, float x = (float)(0), float y = (float)(0), float z = (float)(0))
+        public static AADn.Entities.Word CreateNew(FlatRedBall.Graphics.Layer layer, float x = 0, float y = 0, float z = 0)
         {
             AADn.Entities.Word instance = null;
                         
@@ -146,9 +146,9 @@ namespace AADn.Factories
         /// <summary>
         /// Z is always 0 for this interface form.
         /// </summary>
-        object AADn.Performance.IEntityFactory.CreateNew(float x = (float)(0), float y = (float)(0)) => CreateNew(x, y, (float)(0));
+        object AADn.Performance.IEntityFactory.CreateNew(float x, float y) => CreateNew(x, y, 0);
         object AADn.Performance.IEntityFactory.CreateNew(Microsoft.Xna.Framework.Vector3 position) => CreateNew(position);
-        object AADn.Performance.IEntityFactory.CreateNew(FlatRedBall.Graphics.Layer layer) => CreateNew(layer, (float)(0), (float)(0), (float)(0));
+        object AADn.Performance.IEntityFactory.CreateNew(FlatRedBall.Graphics.Layer layer) => CreateNew(layer, 0, 0, 0);
         void AADn.Performance.IEntityFactory.Initialize(string contentManagerName) => Initialize(contentManagerName);
         void AADn.Performance.IEntityFactory.ClearListsToAddTo() => ClearListsToAddTo();
 

@@ -396,98 +396,98 @@ namespace AADn.Screens
             MediaPlayer ahh_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.ahh);
             // EffectVolume * 0.1 maps the 0–10 setting to 0.0–1.0. For example, 7 gives 0.7 on
             // both channels. EffectVolume is not clamped in this screen.
-            ahh_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            ahh_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             ahh_sd.Completion += soundAD_Release;
             ahh_sd.Start();
         }
         private void ahh2Sd()
         {
             MediaPlayer ahh2_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.ahh_2);
-            ahh2_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            ahh2_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             ahh2_sd.Completion += soundAD_Release;
             ahh2_sd.Start();
         }
         private void arsenal_readySd()
         {
             MediaPlayer arsenal_ready_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.arsenal_ready);
-            arsenal_ready_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            arsenal_ready_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             arsenal_ready_sd.Completion += soundAD_Release;
             arsenal_ready_sd.Start();
         }
         private void ayeSd()
         {
             MediaPlayer aye_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.Aye);
-            aye_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            aye_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             aye_sd.Completion += soundAD_Release;
             aye_sd.Start();
         }
         private void ayeayeSd()
         {
             MediaPlayer ayeaye_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.ayeaye);
-            ayeaye_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            ayeaye_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             ayeaye_sd.Completion += soundAD_Release;
             ayeaye_sd.Start();
         }
         private void explodeSd()
         {
             MediaPlayer explode_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.explode);
-            explode_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            explode_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             explode_sd.Completion += soundAD_Release;
             explode_sd.Start();
         }
         private void get_coinSd()
         {
             MediaPlayer get_coin_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.get_coin);
-            get_coin_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            get_coin_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             get_coin_sd.Completion += soundAD_Release;
             get_coin_sd.Start();
         }
         private void get_item_correctSd()
         {
             MediaPlayer get_item_correct_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.get_item_correct);
-            get_item_correct_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            get_item_correct_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             get_item_correct_sd.Completion += soundAD_Release;
             get_item_correct_sd.Start();
         }
         private void get_item_wrongSd()
         {
             MediaPlayer get_item_wrong_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.get_item_wrong);
-            get_item_wrong_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            get_item_wrong_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             get_item_wrong_sd.Completion += soundAD_Release;
             get_item_wrong_sd.Start();
         }
         private void huhSd()
         {
             MediaPlayer huh_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.huh);
-            huh_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            huh_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             huh_sd.Completion += soundAD_Release;
             huh_sd.Start();
         }
         private void nuuSd()
         {
             MediaPlayer nuu_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.nuu);
-            nuu_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            nuu_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             nuu_sd.Completion += soundAD_Release;
             nuu_sd.Start();
         }
         private void okieSd()
         {
             MediaPlayer okie_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.okie);
-            okie_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            okie_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             okie_sd.Completion += soundAD_Release;
             okie_sd.Start();
         }
         private void oohSd()
         {
             MediaPlayer ooh_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.ooh);
-            ooh_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            ooh_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             ooh_sd.Completion += soundAD_Release;
             ooh_sd.Start();
         }
         private void shootSd()
         {
             MediaPlayer shoot_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.shoot);
-            shoot_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            shoot_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             shoot_sd.Completion += soundAD_Release;
             shoot_sd.Start();
         }
@@ -495,42 +495,42 @@ namespace AADn.Screens
         private void smokeSd()
         {
             MediaPlayer smoke_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.smoke);
-            smoke_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            smoke_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             smoke_sd.Completion += soundAD_Release;
             smoke_sd.Start();
         }
         private void spawnSd()
         {
             MediaPlayer spawn_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.spawn);
-            spawn_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            spawn_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             spawn_sd.Completion += soundAD_Release;
             spawn_sd.Start();
         }
         private void wahhSd()
         {
             MediaPlayer wahh_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.wahh);
-            wahh_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            wahh_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             wahh_sd.Completion += soundAD_Release;
             wahh_sd.Start();
         }
         private void whatSd()
         {
             MediaPlayer what_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.what);
-            what_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            what_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             what_sd.Completion += soundAD_Release;
             what_sd.Start();
         }
         private void whineSd()
         {
             MediaPlayer whine_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.whine);
-            whine_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            whine_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             whine_sd.Completion += soundAD_Release;
             whine_sd.Start();
         }
         private void yeahSd()
         {
             MediaPlayer yeah_sd = MediaPlayer.Create(Microsoft.Xna.Framework.Game.Activity, Resource.Raw.yeah);
-            yeah_sd.SetVolume((float)GlobalData.Data_storage.EffectVolume * 0.1f, (float)GlobalData.Data_storage.EffectVolume * 0.1f);
+            yeah_sd.SetVolume(GlobalData.Data_storage.EffectVolume * 0.1f, GlobalData.Data_storage.EffectVolume * 0.1f);
             yeah_sd.Completion += soundAD_Release;
             yeah_sd.Start();
         }
@@ -804,7 +804,7 @@ namespace AADn.Screens
                         BarList[i].Destroy();
 
                         //music1
-                        play_song1.SetVolume((float)GlobalData.Data_storage.MusicVolume * 0.1f, (float)GlobalData.Data_storage.MusicVolume * 0.1f);
+                        play_song1.SetVolume(GlobalData.Data_storage.MusicVolume * 0.1f, GlobalData.Data_storage.MusicVolume * 0.1f);
                         // The song loops until disposeMusic stops it. activeSong1 records that it
                         // is playing so controlMusicPlay can see it.
                         play_song1.Looping = true;
