@@ -663,8 +663,6 @@ namespace AADn.Entities
 			#endif
 			float YFirstValue= 0;
 			float YSecondValue= 0;
-			bool YSet = false;
-			int YLocalPriority=-1;
 			if (firstState == VariableState.bar_ad)
 			{
 				YFirstValue = 360;
@@ -689,16 +687,10 @@ namespace AADn.Entities
 			{
 				YSecondValue = 280;
 			}
-			if (YSet == false || YLocalPriority == 1)
-			{
-				if (Parent == null) this.Y = YFirstValue * (1 - interpolationValue) + YSecondValue * interpolationValue;
-				else this.RelativeY = YFirstValue * (1 - interpolationValue) + YSecondValue * interpolationValue;
-				YSet = true;
-			}
+			if (Parent == null) this.Y = YFirstValue * (1 - interpolationValue) + YSecondValue * interpolationValue;
+			else this.RelativeY = YFirstValue * (1 - interpolationValue) + YSecondValue * interpolationValue;
 			float ZFirstValue= 0;
 			float ZSecondValue= 0;
-			bool ZSet = false;
-			int ZLocalPriority=-1;
 			if (firstState == VariableState.bar_ad)
 			{
 				ZFirstValue = 10;
@@ -779,16 +771,10 @@ namespace AADn.Entities
 			{
 				ZSecondValue = 3.4f;
 			}
-			if (ZSet == false || ZLocalPriority == 1)
-			{
-				if (Parent == null) this.Z = ZFirstValue * (1 - interpolationValue) + ZSecondValue * interpolationValue;
-				else this.RelativeZ = ZFirstValue * (1 - interpolationValue) + ZSecondValue * interpolationValue;
-				ZSet = true;
-			}
+			if (Parent == null) this.Z = ZFirstValue * (1 - interpolationValue) + ZSecondValue * interpolationValue;
+			else this.RelativeZ = ZFirstValue * (1 - interpolationValue) + ZSecondValue * interpolationValue;
 			float Bar_colorBlueFirstValue= 0;
 			float Bar_colorBlueSecondValue= 0;
-			bool Bar_colorBlueSet = false;
-			int Bar_colorBluePriority=-1;
 			if (firstState == VariableState.bar_ad)
 			{
 				Bar_colorBlueFirstValue = 0;
@@ -877,15 +863,9 @@ namespace AADn.Entities
 			{
 				Bar_colorBlueSecondValue = 0;
 			}
-			if (Bar_colorBlueSet == false || Bar_colorBluePriority == 1)
-			{
-				this.Bar_colorBlue = Bar_colorBlueFirstValue * (1-interpolationValue) + Bar_colorBlueSecondValue * interpolationValue;
-				Bar_colorBlueSet = true;
-			}
+			this.Bar_colorBlue = Bar_colorBlueFirstValue * (1-interpolationValue) + Bar_colorBlueSecondValue * interpolationValue;
 			float Bar_colorGreenFirstValue= 0;
 			float Bar_colorGreenSecondValue= 0;
-			bool Bar_colorGreenSet = false;
-			int Bar_colorGreenPriority=-1;
 			if (firstState == VariableState.bar_ad)
 			{
 				Bar_colorGreenFirstValue = 0.05f;
@@ -974,15 +954,9 @@ namespace AADn.Entities
 			{
 				Bar_colorGreenSecondValue = 0;
 			}
-			if (Bar_colorGreenSet == false || Bar_colorGreenPriority == 1)
-			{
-				this.Bar_colorGreen = Bar_colorGreenFirstValue * (1-interpolationValue) + Bar_colorGreenSecondValue * interpolationValue;
-				Bar_colorGreenSet = true;
-			}
+			this.Bar_colorGreen = Bar_colorGreenFirstValue * (1-interpolationValue) + Bar_colorGreenSecondValue * interpolationValue;
 			float Bar_colorRedFirstValue= 0;
 			float Bar_colorRedSecondValue= 0;
-			bool Bar_colorRedSet = false;
-			int Bar_colorRedPriority=-1;
 			if (firstState == VariableState.bar_ad)
 			{
 				Bar_colorRedFirstValue = 0.15f;
@@ -1071,15 +1045,9 @@ namespace AADn.Entities
 			{
 				Bar_colorRedSecondValue = 0;
 			}
-			if (Bar_colorRedSet == false || Bar_colorRedPriority == 1)
-			{
-				this.Bar_colorRed = Bar_colorRedFirstValue * (1-interpolationValue) + Bar_colorRedSecondValue * interpolationValue;
-				Bar_colorRedSet = true;
-			}
+			this.Bar_colorRed = Bar_colorRedFirstValue * (1-interpolationValue) + Bar_colorRedSecondValue * interpolationValue;
 			float Bar_colorHeightFirstValue= 0;
 			float Bar_colorHeightSecondValue= 0;
-			bool Bar_colorHeightSet = false;
-			int Bar_colorHeightPriority=-1;
 			if (firstState == VariableState.bar_ad)
 			{
 				Bar_colorHeightFirstValue = 80;
@@ -1168,15 +1136,9 @@ namespace AADn.Entities
 			{
 				Bar_colorHeightSecondValue = 40;
 			}
-			if (Bar_colorHeightSet == false || Bar_colorHeightPriority == 1)
-			{
-				this.Bar_colorHeight = Bar_colorHeightFirstValue * (1-interpolationValue) + Bar_colorHeightSecondValue * interpolationValue;
-				Bar_colorHeightSet = true;
-			}
+			this.Bar_colorHeight = Bar_colorHeightFirstValue * (1-interpolationValue) + Bar_colorHeightSecondValue * interpolationValue;
 			float Bar_colorWidthFirstValue= 0;
 			float Bar_colorWidthSecondValue= 0;
-			bool Bar_colorWidthSet = false;
-			int Bar_colorWidthPriority=-1;
 			if (firstState == VariableState.bg_black)
 			{
 				Bar_colorWidthFirstValue = 500;
@@ -1257,15 +1219,9 @@ namespace AADn.Entities
 			{
 				Bar_colorWidthSecondValue = 480;
 			}
-			if (Bar_colorWidthSet == false || Bar_colorWidthPriority == 1)
-			{
-				this.Bar_colorWidth = Bar_colorWidthFirstValue * (1-interpolationValue) + Bar_colorWidthSecondValue * interpolationValue;
-				Bar_colorWidthSet = true;
-			}
+			this.Bar_colorWidth = Bar_colorWidthFirstValue * (1-interpolationValue) + Bar_colorWidthSecondValue * interpolationValue;
 			float Bar_colorAlphaFirstValue= 0;
 			float Bar_colorAlphaSecondValue= 0;
-			bool Bar_colorAlphaSet = false;
-			int Bar_colorAlphaPriority=-1;
 			if (firstState == VariableState.bg_popup)
 			{
 				Bar_colorAlphaFirstValue = 0.95f;
@@ -1282,11 +1238,7 @@ namespace AADn.Entities
 			{
 				Bar_colorAlphaSecondValue = 0.4f;
 			}
-			if (Bar_colorAlphaSet == false || Bar_colorAlphaPriority == 1)
-			{
-				this.Bar_colorAlpha = Bar_colorAlphaFirstValue * (1-interpolationValue) + Bar_colorAlphaSecondValue * interpolationValue;
-				Bar_colorAlphaSet = true;
-			}
+			this.Bar_colorAlpha = Bar_colorAlphaFirstValue * (1-interpolationValue) + Bar_colorAlphaSecondValue * interpolationValue;
 			if (interpolationValue < 1)
 			{
 				this.mCurrentState = firstState;
