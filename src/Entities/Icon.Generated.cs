@@ -2,28 +2,23 @@ namespace AADn.Entities
 {
     public partial class Icon : FlatRedBall.PositionedObject, FlatRedBall.Graphics.IDestroyable, FlatRedBall.Entities.IEntity
     {
-        #region Improved XML Documentation
         
         /// <summary>
         /// Initializes a new instance of the <see cref="Icon"/> class.
         /// </summary>
-#endregion
         public Icon() : 
                 this(FlatRedBall.Screens.ScreenManager.CurrentScreen.ContentManagerName, addToManagers: true)
         {
         }
-        #region Improved XML Documentation
         
         /// <summary>
         /// Initializes a new instance of the <see cref="Icon"/> class.
         /// </summary>
         /// <param name="contentManagerName">The content manager to use when creating any objects, such as Sprites, that require a content manager.</param>
-#endregion
         public Icon(string contentManagerName) : 
                 this(contentManagerName, true)
         {
         }
-        #region Improved XML Documentation
         
         /// <summary>
         /// Initializes a new instance of the <see cref="Icon"/> class.
@@ -31,7 +26,6 @@ namespace AADn.Entities
         /// <param name="contentManagerName">The content manager to use when creating any objects, such as Sprites, that require a content manager.</param>
         /// <param name="addToManagers">Whether to add this instance to the SpriteManager. Any visual object must be added to 
         /// the SpriteManager to be drawn.</param>
-#endregion
         public Icon(string contentManagerName, bool addToManagers)
         {
             ContentManagerName = contentManagerName;

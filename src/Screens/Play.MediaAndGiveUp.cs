@@ -20,7 +20,6 @@ using Android.Content;
 using Android.Gms.Ads;
 using FlatRedBall.Content.Polygon;
 using Android.Media;
-using D = Android.Media.MediaPlayer;
 using Color = Microsoft.Xna.Framework.Color;
 
 namespace AADn.Screens
