@@ -68,18 +68,18 @@ namespace AADn.Screens
         {
             // The save file lies in the Personal folder (made when missing), where Data_storage reads
             // and writes it.
-            string mFileName = "saveData_storage.xml";
-            string mPath = System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create), mFileName);
+            string fileName = "saveData_storage.xml";
+            string path = System.IO.Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create), fileName);
 
             // Only an absent file is replaced; an existing save keeps its scores and volumes.
-            if (!System.IO.File.Exists (mPath))
+            if (!System.IO.File.Exists (path))
             {
                 dataSave newFile = new dataSave ();
                 newFile.highestScore = 0;
                 newFile.currentScore = 0;
                 newFile.musicVolume = 4;
                 newFile.effectVolume = 5;
-                newFile.SaveValues (mPath);
+                newFile.SaveValues (path);
             }
         }
 

@@ -184,7 +184,7 @@ namespace AADn.Screens
                         }
                         if (ButtonList[i].Name == "spawn_line_low" && ItemList[j].Name == "item_bad" && ButtonList[i].Button_collision.CollideAgainst(ItemList[j].Item_collision2))
                         {
-                            ButtonList[i].Y = 700;
+                            ButtonList[i].Y = itemSpawnPosition;
                             ButtonList[i].Name = "spawn_line_top";
                             allowSpawn = true;
                             break;

@@ -249,7 +249,7 @@ namespace AADn.Screens
 
         /// <summary>
         /// Makes one row of three items at X -135, 0 and 135 on the spawn line, falling at
-        /// itemSpeed. The row shares one kind of item; the odd one, in the slot itemPosition_2
+        /// itemSpeed. The row shares one kind of item; the odd one, in the slot oddItemSlot
         /// chosen at random, is another variant of that kind and is named "item_bad", the one to
         /// catch. Kind 273 is the coins' look, so rows leave it out.
         /// </summary>
@@ -259,16 +259,16 @@ namespace AADn.Screens
             if (kind >= 273) kind++;
             int variant = FlatRedBallServices.Random.Next(11, 15);
             int oddVariant = (variant - 11 + FlatRedBallServices.Random.Next(1, 4)) % 4 + 11;
-            itemPosition_2 = FlatRedBallServices.Random.Next(0, 3);
+            oddItemSlot = FlatRedBallServices.Random.Next(0, 3);
 
             for (int slot = 0; slot < 3; slot++)
             {
                 Item item = ItemFactory.CreateNew();
-                item.CurrentState = Item.VariableState.AllStates["item" + kind + (slot == itemPosition_2 ? oddVariant : variant)];
+                item.CurrentState = Item.VariableState.AllStates["item" + kind + (slot == oddItemSlot ? oddVariant : variant)];
                 item.X = -135 + 135 * slot;
                 item.Y = itemSpawnPosition;
                 item.YVelocity = itemSpeed;
-                item.Name = slot == itemPosition_2 ? "item_bad" : "item_good";
+                item.Name = slot == oddItemSlot ? "item_bad" : "item_good";
             }
         }
     }

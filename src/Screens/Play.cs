@@ -80,7 +80,7 @@ namespace AADn.Screens
         float itemSpeed = -20;
         // Where each row appears: the spawn line's first Y, to which its cycle brings it back.
         float itemSpawnPosition = 700;
-        int itemPosition_2;
+        int oddItemSlot;
         bool allowSpawn = true;
 
         private void CustomInitialize()
@@ -221,7 +221,7 @@ namespace AADn.Screens
                         else if (ButtonList[i].Name == "spawn_line_low" && ItemList[j].Name == "item_bad"
                             && ButtonList[i].Button_collision.CollideAgainst(ItemList[j].Item_collision2))
                         {
-                            ButtonList[i].Y = 700;
+                            ButtonList[i].Y = itemSpawnPosition;
                             ButtonList[i].Name = "spawn_line_top";
                             // Back at the top, spawning is allowed again. This is the only step of
                             // the cycle that sets allowSpawn true.
