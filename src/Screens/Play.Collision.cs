@@ -41,7 +41,7 @@ namespace AADn.Screens
                     bucketLive = true;
                     bowlLive = true;
                     boxLive = true;
-                    for (global::System.Int32 i0 = 0; i0 < DuckList.Count; i0++) 
+                    for (int i0 = 0; i0 < DuckList.Count; i0++) 
                     {
                         if (DuckList[i0].Name == "afro")
                         {
@@ -193,25 +193,25 @@ namespace AADn.Screens
                 }
                 // The four "good drop" blocks run before the four "bad drop" blocks. So if a duck
                 // touches both kinds in the same frame, the penalty wins.
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "afro" && ItemList[j].Name == "item_good")
                         {
                             get_item_wrongSd();
                             // The upper bound of Next is exclusive, so this gives 1 to 5. Each
                             // value plays exactly one of the five sounds.
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
+                            if(rn == 1) {ahhSd();} else if(rn == 2){ahh2Sd();} else if(rn == 3){nuuSd();} else if(rn == 4){wahhSd();} else if(rn == 5){whineSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.smoke;
                             // The smoke appears halfway between the duck and the drop. For
                             // example, a duck at Y -200 and a drop at Y -100 put it at Y -150.
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 2f;
-                            instanceWord.Name = "smoke";
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 2f;
+                            instanceEffect.Name = "smoke";
 
 
                             currentScore = currentScore - 5;
@@ -219,8 +219,8 @@ namespace AADn.Screens
                             
                             var instanceWordPoint = Factories.WordFactory.CreateNew();
                             instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                            instanceWordPoint.X = instanceWord.X;
-                            instanceWordPoint.Y = instanceWord.Y;
+                            instanceWordPoint.X = instanceEffect.X;
+                            instanceWordPoint.Y = instanceEffect.Y;
                             instanceWordPoint.TextInstanceDisplayText = "-5";
                             instanceWordPoint.Name = "point_word"; //Name the instance
 
@@ -268,21 +268,21 @@ namespace AADn.Screens
                     }
                 }  
 
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bucket" && ItemList[j].Name == "item_good")
                         {
                             get_item_wrongSd();
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 2f;
-                            instanceWord.Name = "smoke";
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
+                            if(rn == 1) {ahhSd();} else if(rn == 2){ahh2Sd();} else if(rn == 3){nuuSd();} else if(rn == 4){wahhSd();} else if(rn == 5){whineSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.smoke;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 2f;
+                            instanceEffect.Name = "smoke";
 
 
                             currentScore = currentScore - 5;
@@ -290,8 +290,8 @@ namespace AADn.Screens
                             
                             var instanceWordPoint = Factories.WordFactory.CreateNew();
                             instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                            instanceWordPoint.X = instanceWord.X;
-                            instanceWordPoint.Y = instanceWord.Y;
+                            instanceWordPoint.X = instanceEffect.X;
+                            instanceWordPoint.Y = instanceEffect.Y;
                             instanceWordPoint.TextInstanceDisplayText = "-5";
                             instanceWordPoint.Name = "point_word"; //Name the instance
 
@@ -329,21 +329,21 @@ namespace AADn.Screens
                     }
                 }  
 
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bowl" && ItemList[j].Name == "item_good")
                         {
                             get_item_wrongSd();
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 2f;
-                            instanceWord.Name = "smoke";
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
+                            if(rn == 1) {ahhSd();} else if(rn == 2){ahh2Sd();} else if(rn == 3){nuuSd();} else if(rn == 4){wahhSd();} else if(rn == 5){whineSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.smoke;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 2f;
+                            instanceEffect.Name = "smoke";
 
 
                             currentScore = currentScore - 5;
@@ -351,8 +351,8 @@ namespace AADn.Screens
                             
                             var instanceWordPoint = Factories.WordFactory.CreateNew();
                             instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                            instanceWordPoint.X = instanceWord.X;
-                            instanceWordPoint.Y = instanceWord.Y;
+                            instanceWordPoint.X = instanceEffect.X;
+                            instanceWordPoint.Y = instanceEffect.Y;
                             instanceWordPoint.TextInstanceDisplayText = "-5";
                             instanceWordPoint.Name = "point_word"; //Name the instance
 
@@ -390,9 +390,9 @@ namespace AADn.Screens
                     }
                 }  
 
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "box" && ItemList[j].Name == "item_good")
                         {
@@ -402,14 +402,14 @@ namespace AADn.Screens
                             // and 5 points are taken off.
                             doxatooHP = doxatooHP - 1;
                             get_item_wrongSd();
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
-                            if(rand10 == 1) {ahhSd();} else if(rand10 == 2){ahh2Sd();} else if(rand10 == 3){nuuSd();} else if(rand10 == 4){wahhSd();} else if(rand10 == 5){whineSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.smoke;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 2f;
-                            instanceWord.Name = "smoke";
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,6);
+                            if(rn == 1) {ahhSd();} else if(rn == 2){ahh2Sd();} else if(rn == 3){nuuSd();} else if(rn == 4){wahhSd();} else if(rn == 5){whineSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.smoke;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 2f;
+                            instanceEffect.Name = "smoke";
 
                             ItemList[j].Item_collisionWidth = 800;
 
@@ -497,8 +497,8 @@ namespace AADn.Screens
                             instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
                             // The score text reuses the position of the smoke made before the HP
                             // check.
-                            instanceWordPoint.X = instanceWord.X;
-                            instanceWordPoint.Y = instanceWord.Y;
+                            instanceWordPoint.X = instanceEffect.X;
+                            instanceWordPoint.Y = instanceEffect.Y;
                             instanceWordPoint.TextInstanceDisplayText = "-5";
                             instanceWordPoint.Name = "point_word"; //Name the instance
 
@@ -519,22 +519,22 @@ namespace AADn.Screens
                         }
                     }
                 }  
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "afro" && ItemList[j].Name == "item_bad")
                         {
                             get_item_correctSd();
                             // This gives 1 or 2, so only two cheers are possible.
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.star;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 0f;   
-                            instanceWord.Name = "star"; //Name the instance
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
+                            if(rn == 1) {ayeayeSd();} else if(rn == 2){yeahSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.star;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 0f;   
+                            instanceEffect.Name = "star"; //Name the instance
 
 
 
@@ -548,8 +548,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "4";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 170 && ItemList[j].Y >5)
@@ -559,8 +559,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_3;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "3";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 5 && ItemList[j].Y > -160)
@@ -570,8 +570,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_2;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "2";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }else if (ItemList[j].Y <= -160)
@@ -581,8 +581,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_1;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "1";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }
@@ -610,21 +610,21 @@ namespace AADn.Screens
                     }
                 }  
 
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bucket" && ItemList[j].Name == "item_bad")
                         {
                             get_item_correctSd();
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.star;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 0f;   
-                            instanceWord.Name = "star"; //Name the instance
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
+                            if(rn == 1) {ayeayeSd();} else if(rn == 2){yeahSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.star;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 0f;   
+                            instanceEffect.Name = "star"; //Name the instance
 
 
 
@@ -635,8 +635,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "4";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 170 && ItemList[j].Y >5)
@@ -646,8 +646,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_3;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "3";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 5 && ItemList[j].Y > -160)
@@ -657,8 +657,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_2;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "2";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }else if (ItemList[j].Y <= -160)
@@ -668,8 +668,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_1;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "1";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }
@@ -694,21 +694,21 @@ namespace AADn.Screens
                     }
                 }  
 
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "bowl" && ItemList[j].Name == "item_bad")
                         {
                             get_item_correctSd();
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.star;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 0f;   
-                            instanceWord.Name = "star"; //Name the instance
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
+                            if(rn == 1) {ayeayeSd();} else if(rn == 2){yeahSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.star;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 0f;   
+                            instanceEffect.Name = "star"; //Name the instance
 
 
 
@@ -719,8 +719,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "4";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 170 && ItemList[j].Y >5)
@@ -730,8 +730,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_3;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "3";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 5 && ItemList[j].Y > -160)
@@ -741,8 +741,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_2;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "2";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }else if (ItemList[j].Y <= -160)
@@ -752,8 +752,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_1;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "1";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }
@@ -777,21 +777,21 @@ namespace AADn.Screens
                     }
                 }  
 
-                for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+                for (int i = 0; i < DuckList.Count; i++) 
                 {
-                    for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+                    for (int j = 0; j < ItemList.Count; j++) 
                     {
                         if (DuckList[i].Duck_collision.CollideAgainst(          ItemList[j].Item_collision)    && DuckList[i].Name == "box" && ItemList[j].Name == "item_bad")
                         {
                             get_item_correctSd();
-                            int rand10 = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
-                            if(rand10 == 1) {ayeayeSd();} else if(rand10 == 2){yeahSd();}
-                            var instanceWord = Factories.EffectFactory.CreateNew();
-                            instanceWord.CurrentState = Entities.Effect.VariableState.star;
-                            instanceWord.X = (DuckList[i].X + ItemList[j].X)/2;
-                            instanceWord.Y = (DuckList[i].Y + ItemList[j].Y)/2;
-                            instanceWord.Effect_sprite.TextureScale = 0f;   
-                            instanceWord.Name = "star"; //Name the instance
+                            int rn = FlatRedBall.FlatRedBallServices.Random.Next(1,3);
+                            if(rn == 1) {ayeayeSd();} else if(rn == 2){yeahSd();}
+                            var instanceEffect = Factories.EffectFactory.CreateNew();
+                            instanceEffect.CurrentState = Entities.Effect.VariableState.star;
+                            instanceEffect.X = (DuckList[i].X + ItemList[j].X)/2;
+                            instanceEffect.Y = (DuckList[i].Y + ItemList[j].Y)/2;
+                            instanceEffect.Effect_sprite.TextureScale = 0f;   
+                            instanceEffect.Name = "star"; //Name the instance
 
 
 
@@ -802,8 +802,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_4;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "4";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 170 && ItemList[j].Y >5)
@@ -813,8 +813,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_3;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "3";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             } else if (ItemList[j].Y <= 5 && ItemList[j].Y > -160)
@@ -824,8 +824,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_2;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "2";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }else if (ItemList[j].Y <= -160)
@@ -835,8 +835,8 @@ namespace AADn.Screens
                             
                                 var instanceWordPoint = Factories.WordFactory.CreateNew();
                                 instanceWordPoint.CurrentState =  Entities.Word.VariableState.point_1;
-                                instanceWordPoint.X = instanceWord.X;
-                                instanceWordPoint.Y = instanceWord.Y;
+                                instanceWordPoint.X = instanceEffect.X;
+                                instanceWordPoint.Y = instanceEffect.Y;
                                 instanceWordPoint.TextInstanceDisplayText = "1";
                                 instanceWordPoint.Name = "point_word"; //Name the instance
                             }
@@ -862,9 +862,9 @@ namespace AADn.Screens
             // The duck catch blocks jump here after one catch, so pickups and landings still run
             // in the same frame.
             outOfLoop:
-        for (global::System.Int32 i = 0; i < DuckList.Count; i++) 
+        for (int i = 0; i < DuckList.Count; i++) 
         {
-            for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+            for (int j = 0; j < ItemList.Count; j++) 
             {
                 // This checks any remaining item against any duck, whatever its name. A coin_big
                 // adds 3 and a coin adds 2. Any other item that touches a duck, such as junk,
@@ -905,7 +905,7 @@ namespace AADn.Screens
         // Coins that land at the base are worth one point less than coins that are caught: a
         // coin_big adds 2 and a coin adds 1. Any other item still below the line is removed with
         // no score change.
-        for (global::System.Int32 j = 0; j < ItemList.Count; j++) 
+        for (int j = 0; j < ItemList.Count; j++) 
             {
                 if (ItemList[j].Y < -305)
                 {
@@ -940,7 +940,7 @@ namespace AADn.Screens
         // The walker turns only once it passes -70 or 70, which keeps it moving back and forth at
         // 40 between those limits. Between the limits, its velocity and facing are left as they
         // are, so it does not flip every frame.
-        for (global::System.Int32 j = 0; j < BgList.Count; j++) 
+        for (int j = 0; j < BgList.Count; j++) 
             {
                 if (BgList[j].Name == "duck_baby")
                 {
